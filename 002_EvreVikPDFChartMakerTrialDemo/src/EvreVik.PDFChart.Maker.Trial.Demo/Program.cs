@@ -1,0 +1,12 @@
+namespace EvreVik.PDFChart.Maker.Trial.Demo
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+
+            MSChartDemo.HowToInsertMSChartToPDF();
+
+        }
+    }
+}
