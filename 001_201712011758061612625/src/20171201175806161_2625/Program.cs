@@ -4,6 +4,7 @@ namespace EvreVik.PDFBarcode.Generator.Trial.Demo
     {
         static void Main(string[] args)
         {
+            if (args.Length > 0) { typeof(PDFBarcodeGeneratorDemo).GetMethod(args[0]).Invoke(null, null); return; }
             PDFBarcodeGeneratorDemo.CreateDataMatrixToPDF();
         }
     }
