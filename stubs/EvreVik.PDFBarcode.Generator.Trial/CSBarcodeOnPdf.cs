@@ -104,11 +104,12 @@ namespace EvreVik.PDFBarcode.Generator.Trial.Barcode
                     path.AddRectangle(left + start * moduleWidth, top + y * moduleHeight, (x - start + 1) * moduleWidth, moduleHeight);
                 }
             }
-            graphics.DrawPath(new XSolidBrush(BarColor), path);
+            XSolidBrush barBrush = new XSolidBrush(BarColor);
+            graphics.DrawPath(barBrush, path);
 
             if (DisplayText)
             {
-                graphics.DrawString(data, font, new XSolidBrush(BarColor), box, XStringFormats.BottomCenter);
+                graphics.DrawString(data, font, barBrush, box, XStringFormats.BottomCenter);
             }
         }
 
