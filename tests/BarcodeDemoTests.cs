@@ -13,7 +13,7 @@ namespace EvreVik.Demos.Tests
         [InlineData("CreatePDF417ToPDF", BarcodeFormat.PDF_417, "Sample123456789", "")]
         [InlineData("CreateCode39ToPDF", BarcodeFormat.CODE_39, "Sample", "Sample")]
         [InlineData("CreateEAN13ToPDF", BarcodeFormat.EAN_13, "1688611688610", "1688611688610")]
-        [InlineData("CreateUPCAToPDF", BarcodeFormat.UPC_A, "001234567895", "001234567895")]
+        [InlineData("CreateUPCAToPDF", BarcodeFormat.UPC_A, "012345678905", "012345678905")]
         [InlineData("CreateAztecToPDF", BarcodeFormat.AZTEC, "Sample123456789", "")]
         [InlineData("CreateQRCodeToPDF", BarcodeFormat.QR_CODE, "Sample123456789", "")]
         public void DemoWritesBarcodeThatDecodesToItsData(string demo, BarcodeFormat format, string data, string text)

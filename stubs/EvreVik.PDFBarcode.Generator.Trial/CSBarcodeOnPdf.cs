@@ -58,12 +58,8 @@ namespace EvreVik.PDFBarcode.Generator.Trial.Barcode
         public void CreateBarcode(CSImage image)
         {
             string data = BarcodeData;
-            // UPC-A and EAN-13 are left-padded with zeros to 11 and 12 digits, before their check digit.
+            // UPC-A and EAN-13 given 11 and 12 digits get their check digit in the text.
             int digits = BarcodeType == CSBarcodeType.UPCA ? 11 : BarcodeType == CSBarcodeType.EAN13 ? 12 : 0;
-            if (digits > 0)
-            {
-                data = data.PadLeft(digits, '0');
-            }
             BitMatrix matrix = new MultiFormatWriter().encode(data, (BarcodeFormat)BarcodeType, 0, 0, Hints());
             if (digits > 0 && data.Length == digits)
             {

@@ -113,7 +113,7 @@ namespace EvreVik.PDFBarcode.Generator.Trial.Demo
 			//Create a barcode instance.
 			CSBarcodeOnPdf barcode = new CSBarcodeOnPdf();
 			barcode.BarcodeType = CSBarcodeType.UPCA;
-			barcode.BarcodeData = "0123456789";
+			barcode.BarcodeData = "01234567890";
 			barcode.BarColor = CSColor.Black;
 			barcode.BackgroundColor = CSColor.White;
 			barcode.DisplayText = true;
