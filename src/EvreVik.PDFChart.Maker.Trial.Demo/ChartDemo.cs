@@ -20,7 +20,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Creates a PDF File Page object.
             PdfFilePage page = file.CreatePage();
             //Creates a CSChart object.
-            CSChart maker = CSLineChart();
+            CSChart chart = CSLineChart();
             //Creates a ChartFrame object.
             ChartFrame chartFrame = new ChartFrame();
             //Specifies the coordinate of the upperleft corner of the chart.
@@ -28,7 +28,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Specifies the size of the chart.
             chartFrame.ChartSize = new CSSize(560, 660);
             //Settings CSChart object to ChartFrame object.
-            chartFrame.Add(maker);
+            chartFrame.Add(chart);
             //Drawing type for a page of the PDF file.
             CSImage image = CSImage.FromFilePage(page);
             //Drawing a chart on a page of the PDF file.
@@ -106,7 +106,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Creates a PDF File Page object.
             PdfFilePage page = file.CreatePage();
             //Creates a CSChart object.
-            CSChart maker = CSPieChart();
+            CSChart chart = CSPieChart();
             //Creates a ChartFrame object.
             ChartFrame chartFrame = new ChartFrame();
             //Specifies the coordinate of the upperleft corner of the chart.
@@ -114,7 +114,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Specifies the size of the chart.
             chartFrame.ChartSize = new CSSize(560, 660);
             //Settings CSChart object to ChartFrame object.
-            chartFrame.Add(maker);
+            chartFrame.Add(chart);
             //Drawing type for a page of the PDF file.
             CSImage image = CSImage.FromFilePage(page);
             //Drawing a chart on a page of the PDF file.
@@ -160,7 +160,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Creates a PDF File Page object.
             PdfFilePage page = file.CreatePage();
             //Creates a CSChart object.
-            CSChart maker = CSBarChart();
+            CSChart chart = CSBarChart();
             //Creates a ChartFrame object.
             ChartFrame chartFrame = new ChartFrame();
             //Specifies the coordinate of the upperleft corner of the chart.
@@ -168,7 +168,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Specifies the size of the chart.
             chartFrame.ChartSize = new CSSize(560, 660);
             //Settings CSChart object to ChartFrame object.
-            chartFrame.Add(maker);
+            chartFrame.Add(chart);
             //Drawing type for a page of the PDF file.
             CSImage image = CSImage.FromFilePage(page);
             //Drawing a chart on a page of the PDF file.
@@ -247,7 +247,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Creates a PDF File Page object.
             PdfFilePage page = file.CreatePage();
             //Creates a CSChart object.
-            CSChart maker = CSColumnChart();
+            CSChart chart = CSColumnChart();
             //Creates a ChartFrame object.
             ChartFrame chartFrame = new ChartFrame();
             //Specifies the coordinate of the upperleft corner of the chart.
@@ -255,7 +255,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Specifies the size of the chart.
             chartFrame.ChartSize = new CSSize(560, 660);
             //Settings CSChart object to ChartFrame object.
-            chartFrame.Add(maker);
+            chartFrame.Add(chart);
             //Drawing type for a page of the PDF file.
             CSImage image = CSImage.FromFilePage(page);
             //Drawing a chart on a page of the PDF file.
@@ -336,7 +336,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Creates a PDF File Page object.
             PdfFilePage page = file.CreatePage();
             //Creates a CSChart object.
-            CSChart maker = CSBarStackedChart();
+            CSChart chart = CSBarStackedChart();
             //Creates a ChartFrame object.
             ChartFrame chartFrame = new ChartFrame();
             //Specifies the coordinate of the upperleft corner of the chart.
@@ -344,7 +344,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Specifies the size of the chart.
             chartFrame.ChartSize = new CSSize(560, 660);
             //Settings CSChart object to ChartFrame object.
-            chartFrame.Add(maker);
+            chartFrame.Add(chart);
             //Drawing type for a page of the PDF file.
             CSImage image = CSImage.FromFilePage(page);
             //Drawing a chart on a page of the PDF file.
@@ -423,7 +423,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Creates a PDF File Page object.
             PdfFilePage page = file.CreatePage();
             //Creates a CSChart object.
-            CSChart maker = CSColumnStackedChart();
+            CSChart chart = CSColumnStackedChart();
             //Creates a ChartFrame object.
             ChartFrame chartFrame = new ChartFrame();
             //Specifies the coordinate of the upperleft corner of the chart.
@@ -431,7 +431,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Specifies the size of the chart.
             chartFrame.ChartSize = new CSSize(560, 660);
             //Settings CSChart object to ChartFrame object.
-            chartFrame.Add(maker);
+            chartFrame.Add(chart);
             //Drawing type for a page of the PDF file.
             CSImage image = CSImage.FromFilePage(page);
             //Drawing a chart on a page of the PDF file.
@@ -513,7 +513,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Creates a PDF File Page object.
             PdfFilePage page = file.CreatePage();
             //Creates a CSChart object.
-            CSChart maker = CSAreaChart();
+            CSChart chart = CSAreaChart();
             //Creates a ChartFrame object.
             ChartFrame chartFrame = new ChartFrame();
             //Specifies the coordinate of the upperleft corner of the chart.
@@ -521,7 +521,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Specifies the size of the chart.
             chartFrame.ChartSize = new CSSize(560, 660);
             //Settings CSChart object to ChartFrame object.
-            chartFrame.Add(maker);
+            chartFrame.Add(chart);
             //Drawing type for a page of the PDF file.
             CSImage image = CSImage.FromFilePage(page);
             //Drawing a chart on a page of the PDF file.
@@ -586,7 +586,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Creates a PDF File Page object.
             PdfFilePage page = file.CreatePage();
             //Creates a CSChart object.
-            CSChart maker = CSPieExplodedChart();
+            CSChart chart = CSPieExplodedChart();
             //Creates a ChartFrame object.
             ChartFrame chartFrame = new ChartFrame();
             //Specifies the coordinate of the upperleft corner of the chart.
@@ -594,7 +594,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Specifies the size of the chart.
             chartFrame.ChartSize = new CSSize(560, 660);
             //Settings CSChart object to ChartFrame object.
-            chartFrame.Add(maker);
+            chartFrame.Add(chart);
             //Drawing type for a page of the PDF file.
             CSImage image = CSImage.FromFilePage(page);
             //Drawing a chart on a page of the PDF file.
@@ -639,7 +639,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Creates a PDF File Page object.
             PdfFilePage page = file.CreatePage();
             //Creates a CSChart object.
-            CSChart maker = CSCombinationChart();
+            CSChart chart = CSCombinationChart();
             //Creates a ChartFrame object.
             ChartFrame chartFrame = new ChartFrame();
             //Specifies the coordinate of the upperleft corner of the chart.
@@ -647,7 +647,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Specifies the size of the chart.
             chartFrame.ChartSize = new CSSize(560, 660);
             //Settings CSChart object to ChartFrame object.
-            chartFrame.Add(maker);
+            chartFrame.Add(chart);
             //Drawing type for a page of the PDF file.
             CSImage image = CSImage.FromFilePage(page);
             //Drawing a chart on a page of the PDF file.
@@ -716,9 +716,9 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Creates a PDF File Page object.
             PdfFilePage page = file.CreatePage();
             //Creates a CSChart object.
-            CSChart maker = new CSChart(ChartType.Column);
+            CSChart chart = new CSChart(ChartType.Column);
             //Get Series Collection object.
-            CSSeriesCollection coll = maker.SeriesCollection;
+            CSSeriesCollection coll = chart.SeriesCollection;
             //Add CSSeries object to collection.
             CSSeries ser = coll.AddSeries();
             //Specifies the series name.
@@ -736,28 +736,28 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Set the fill color of the series.
             ser.FillFormat.Color = CSColor.Cyan;
             //Specifies the format of axis scales.
-            maker.HorizAxis.TickLabels.Format = "00";
+            chart.HorizAxis.TickLabels.Format = "00";
             //Specifies the x-axis major tick mark location.
-            maker.HorizAxis.MajorTickMark = TickMarkType.Outside;
+            chart.HorizAxis.MajorTickMark = TickMarkType.Outside;
             //Specifies the x-axis caption.
-            maker.HorizAxis.Title.Caption = "X-Axis";
+            chart.HorizAxis.Title.Caption = "X-Axis";
             //Specifies the y-axis major tick mark location.
-            maker.VerticalAxis.MajorTickMark = TickMarkType.Outside;
+            chart.VerticalAxis.MajorTickMark = TickMarkType.Outside;
             //Specifies the gridlines show.
-            maker.VerticalAxis.HasMajorGridlines = true;
+            chart.VerticalAxis.HasMajorGridlines = true;
             //Specifies the set the border color of a plot area. 
-            maker.PlotArea.LineFormat.Color = CSColor.Black;
+            chart.PlotArea.LineFormat.Color = CSColor.Black;
             //Specifies the show or hide the border of a plot area. 
-            maker.PlotArea.LineFormat.Visibility = true;
-            maker.PlotArea.FillFormat.Color = CSColor.White;
+            chart.PlotArea.LineFormat.Visibility = true;
+            chart.PlotArea.FillFormat.Color = CSColor.White;
             //Set the location of legend display.
-            maker.Legend.Dock = DockType.Right;
+            chart.Legend.Dock = DockType.Right;
             //Set the border settings of a legend.
-            maker.Legend.LineFormat.Color = CSColor.Red;
+            chart.Legend.LineFormat.Color = CSColor.Red;
             //Set the display type for DataLabel.
-            maker.DataLabel.DisplayType = DataLabelDisplayType.ShowVal;
+            chart.DataLabel.DisplayType = DataLabelDisplayType.ShowVal;
             //Set the Datalabel location.
-            maker.DataLabel.LabelLocation = DataLabelLocation.BestFit;
+            chart.DataLabel.LabelLocation = DataLabelLocation.BestFit;
             //Creates a ChartFrame object.
             ChartFrame chartFrame = new ChartFrame();
             //Specifies the coordinate of the upperleft corner of the chart.
@@ -765,7 +765,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Specifies the size of the chart.
             chartFrame.ChartSize = new CSSize(560, 660);
             //Settings CSChart object to ChartFrame object.
-            chartFrame.Add(maker);
+            chartFrame.Add(chart);
             //Drawing type for a page of the PDF file.
             CSImage image = CSImage.FromFilePage(page);
             //Drawing a chart on a page of the PDF file.
@@ -786,27 +786,27 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Creates a PDF File Page object.
             PdfFilePage page = file.CreatePage();
             //Creates a CSChart object.
-            CSChart maker = new CSChart(ChartType.Pie2d);
+            CSChart chart = new CSChart(ChartType.Pie2d);
             //Get Series Collection object.
-            CSSeriesCollection coll = maker.SeriesCollection;
+            CSSeriesCollection coll = chart.SeriesCollection;
             //Add CSSeries object to collection.
             CSSeries ser = coll.AddSeries();
             //Specifies values for the series.
             ser.Add(6, 8, 3);
 
             // Add data value for the chart with string arrays.
-            CSSerie serie = maker.CSValue.AddCSSerie();
+            CSSerie serie = chart.CSValue.AddCSSerie();
             serie.Add("Series 1", "Series 2", "Series 3");
             // Specifies the location for legend display.
-            maker.Legend.Dock = DockType.Right;
+            chart.Legend.Dock = DockType.Right;
             // Set the background color for the several points in the series.
             ser.Elements[0].FillFormat.Color = CSColor.Red;
             ser.Elements[1].FillFormat.Color = CSColor.Blue;
             ser.Elements[2].FillFormat.Color = CSColor.Yellow;
 
             //Specifies the location for date label display.
-            maker.DataLabel.DisplayType = DataLabelDisplayType.ShowDiv;
-            maker.DataLabel.LabelLocation = DataLabelLocation.Center;
+            chart.DataLabel.DisplayType = DataLabelDisplayType.ShowDiv;
+            chart.DataLabel.LabelLocation = DataLabelLocation.Center;
             //Creates a ChartFrame object.
             ChartFrame chartFrame = new ChartFrame();
             // Set location of page.
@@ -817,7 +817,7 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             //Setting the border format of chart frame.
             chartFrame.BorderFormat = CSPen.Black;
             // Add the chart to the chart frame.
-            chartFrame.Add(maker);
+            chartFrame.Add(chart);
             //Drawing type for a page of the PDF file.
             CSImage image = CSImage.FromFilePage(page);
             //Drawing a chart on a page of the PDF file.
