@@ -38,8 +38,8 @@ namespace EvreVik.PDFChart.Maker.Trial.Demo
             PdfFilePage page = file.CreatePage();
             //Drawing type for a page of the PDF file.
             CSImage image = CSImage.FromFilePage(page);
-            //Drawing the chart's image on a page of the PDF file, at (50, 50) in 560 x 660.
-            image.DrawImage(bitmap, new CSPoint(50, 50), new CSSize(560, 660));
+            //Drawing the chart's image on a page of the PDF file, at (50, 50) in the chart's size.
+            image.DrawImage(bitmap, new CSPoint(50, 50), new CSSize(msChart.Width, msChart.Height));
             //Save the PDF file.
             file.Save("EvreVikPDFMSChart.pdf");
             //Open the PDF file using the installed program.
